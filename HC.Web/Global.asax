@@ -1,0 +1,1 @@
+<%@ Application ClassName="HC.Web.Global" Inherits="ASP.global_asax" Language="C#" %>
